@@ -205,6 +205,77 @@ namespace LgxgridV10
         
         [DispId(1610809465)]
         short GetLAlignment([In()] int Row, [In()] int List);
+        
+        [DispId(1745027093)]
+        int lists { get; set; }
+        
+        [DispId(1745027092)]
+        int rows { get; set; }
+        
+        [DispId(1745027091)]
+        int Nrow { get; set; }
+        
+        [DispId(1745027090)]
+        int Nlist { get; set; }
+        
+        [DispId(1745027089)]
+        int EditRow { get; set; }
+        
+        [DispId(1745027088)]
+        int EditList { get; set; }
+        
+        [DispId(1745027087)]
+        int NrowEnd { get; set; }
+        
+        [DispId(1745027086)]
+        int NlistEnd { get; set; }
+        
+        [DispId(1745027085)]
+        ADODB.Connection UsDataBase { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface), In()] set; }
+        
+        [DispId(1745027084)]
+        bool Slwok { get; set; }
+        
+        [DispId(1745027083)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint LineColor { get; set; }
+        
+        [DispId(1745027082)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint backcolor { get; set; }
+        
+        [DispId(1745027081)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint forecolor { get; set; }
+        
+        [DispId(1745027080)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint HforeColor { get; set; }
+        
+        [DispId(1745027079)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint HbackColor { get; set; }
+        
+        [DispId(1745027078)]
+        bool CloseAdd { get; set; }
+        
+        [DispId(1745027077)]
+        bool RowsMode { get; set; }
+        
+        [DispId(1745027076)]
+        bool AutoEdit { get; set; }
+        
+        [DispId(1745027075)]
+        int Appearance { get; set; }
+        
+        [DispId(1745027074)]
+        int EditAspect { get; set; }
+        
+        [DispId(1745027073)]
+        int RowHeight { get; set; }
+        
+        [DispId(1745027072)]
+        stdole.StdFont Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface), In()] set; }
     }
     /// <summary>
     /// ComVisible(false) keeps these handler delegates out of the exported type library; each one
@@ -337,5 +408,32 @@ namespace LgxgridV10
         [PreserveSig()]
         [DispId(15)]
         void KeyChange([MarshalAs(UnmanagedType.BStr), In()] string data, [In()] bool mode, [In()] short KeyCode, [In()] int Row, [In()] int List, [In()] float x, [In()] float Y);
+    }
+    
+    /// <summary>
+    /// The coclass interface: what `new lgxgrid()` names, over the calls and the events.
+    /// </summary>
+    [Guid("09C82F10-5893-432C-9E3B-6D78D189DB9B")]
+    [CoClass(typeof(lgxgridClass))]
+    [ComImport()]
+    public interface lgxgrid : _lgxgrid, __lgxgrid_Event
+    {
+    }
+    
+    /// <summary>
+    /// The .NET side of the __lgxgrid source interface; the wrapper connects through
+    /// ConnectionPointCookie instead, so it declares no events.
+    /// </summary>
+    [ComVisible(false)]
+    public interface __lgxgrid_Event
+    {
+    }
+    
+    /// <summary>
+    /// The printer settings record that PrinterInfoGet returns and PrinterInfoSet takes back.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 4)]
+    public struct PrinterInfos
+    {
     }
 }
