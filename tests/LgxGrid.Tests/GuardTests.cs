@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Xunit;
 
 namespace AxLgxgridV10.Tests
@@ -10,9 +9,12 @@ namespace AxLgxgridV10.Tests
         {
             using (var grid = new Axlgxgrid())
             {
-                Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.rows);
-                Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.Slwok = true);
-                Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.SetData(1, 1, "x"));
+                var get = Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.rows);
+                Assert.Contains("PropertyGet of 'rows'", get.Message);
+                var set = Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.Slwok = true);
+                Assert.Contains("PropertySet of 'Slwok'", set.Message);
+                var call = Assert.Throws<AxHost.InvalidActiveXStateException>(() => grid.SetData(1, 1, "x"));
+                Assert.Contains("MethodInvoke of 'SetData'", call.Message);
             }
         }
     }
