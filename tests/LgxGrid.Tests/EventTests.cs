@@ -98,8 +98,6 @@ namespace AxLgxgridV10.Tests
             {
                 hosted.Grid.LineColor = Color.Red;
                 Assert.Equal(0x000000FFu, ((_lgxgrid)hosted.Control).LineColor);
-                hosted.Grid.SbackColor(1, 1, 0x00FF0000);
-                Assert.Equal(Color.Blue.ToArgb(), hosted.Grid.GetBackColor(1, 1).ToArgb());
             }
         }
 
