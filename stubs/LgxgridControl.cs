@@ -296,7 +296,7 @@ namespace AxLgxgridV10
         /// <summary>Empties the texts of the area set by SetArea.</summary>
         public void clear()
         {
-            ForArea((row, list) => CellAt(row, list).Text = "");
+            ForArea(Nrow, Nlist, NrowEnd, NlistEnd, (row, list) => CellAt(row, list).Text = "");
             Invalidate();
         }
 
@@ -754,28 +754,26 @@ namespace AxLgxgridV10
             Invalidate();
         }
 
-        private void ForArea(Action<int, int> action)
+        /// <summary>Walks the cells from one corner to the other, whichever way they are given.</summary>
+        private static void ForArea(int row1, int list1, int row2, int list2, Action<int, int> action)
         {
-            for (int row = Math.Min(Nrow, NrowEnd); row <= Math.Max(Nrow, NrowEnd); row++)
+            for (int row = Math.Min(row1, row2); row <= Math.Max(row1, row2); row++)
             {
-                for (int list = Math.Min(Nlist, NlistEnd); list <= Math.Max(Nlist, NlistEnd); list++)
+                for (int list = Math.Min(list1, list2); list <= Math.Max(list1, list2); list++)
                 {
                     action(row, list);
                 }
             }
         }
 
+        /// <summary>The cells' texts: a tab between cells, a new line after each row.</summary>
         private string AreaText(int row1, int list1, int row2, int list2)
         {
             StringBuilder text = new StringBuilder();
-            for (int row = Math.Min(row1, row2); row <= Math.Max(row1, row2); row++)
-            {
-                for (int list = Math.Min(list1, list2); list <= Math.Max(list1, list2); list++)
-                {
-                    text.Append(list > Math.Min(list1, list2) ? "\t" : "").Append(Getdata(row, list));
-                }
-                text.Append("\r\n");
-            }
+            ForArea(row1, list1, row2, list2, (row, list) => text
+                .Append(list > Math.Min(list1, list2) ? "\t" : "")
+                .Append(Getdata(row, list))
+                .Append(list == Math.Max(list1, list2) ? "\r\n" : ""));
             return text.ToString();
         }
     }
