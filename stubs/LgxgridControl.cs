@@ -584,6 +584,7 @@ namespace AxLgxgridV10
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            Focus();
             short button = (short)((e.Button & MouseButtons.Left) != 0 ? 1 : (e.Button & MouseButtons.Right) != 0 ? 2 : (e.Button & MouseButtons.Middle) != 0 ? 4 : 0);
             Keys keys = ModifierKeys;
             short shift = (short)(((keys & Keys.Shift) != 0 ? 1 : 0) | ((keys & Keys.Control) != 0 ? 2 : 0) | ((keys & Keys.Alt) != 0 ? 4 : 0));
@@ -697,7 +698,7 @@ namespace AxLgxgridV10
             Rectangle bounds = CellBounds(head, row, list);
             if (merge != null)
             {
-                bounds = Rectangle.Union(bounds, CellBounds(head, merge.Row2, merge.List2));
+                bounds = Rectangle.Union(bounds, CellBounds(head, merge.Row2, Math.Min(merge.List2, columns.Count)));
             }
             using (Brush fill = new SolidBrush(ColorTranslator.FromOle((int)back)))
             using (Brush text = new SolidBrush(ColorTranslator.FromOle((int)fore)))

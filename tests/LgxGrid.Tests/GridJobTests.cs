@@ -106,6 +106,8 @@ namespace AxLgxgridV10.Tests
                 grid.SplitGrid(1, 2);
                 Assert.Equal(line.ToArgb(), Pixel(hosted, 79, 50).ToArgb());
                 Assert.Equal(Color.Red.ToArgb(), Pixel(hosted, 100, 50).ToArgb());
+                grid.lists = 2;
+                Assert.Equal(Color.FromArgb(0xE0, 0xE0, 0xE0).ToArgb(), Pixel(hosted, 80, 30).ToArgb());
             }
         }
 
@@ -299,8 +301,11 @@ namespace AxLgxgridV10.Tests
 
         internal static void Click(Hosted hosted, int x, int y)
         {
-            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(hosted.Control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            foreach (string step in new[] { "OnMouseDown", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(step, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(hosted.Control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            }
         }
     }
 }
