@@ -669,8 +669,7 @@ namespace AxLgxgridV10
                 {
                     for (int list = 1; list <= columns.Count; list++)
                     {
-                        Cell cell = CellAt(row, list);
-                        Draw(e.Graphics, pen, false, row, list, cell, cell.Back ?? backcolor, cell.Fore ?? forecolor);
+                        Draw(e.Graphics, pen, false, row, list, CellAt(row, list), GetBackColor(row, list), GetForeColor(row, list));
                     }
                 }
             }
