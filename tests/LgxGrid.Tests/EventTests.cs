@@ -55,7 +55,7 @@ namespace AxLgxgridV10.Tests
                     "MouseDown 1234", "Click True", "MouseMove 12", "GotoNewRow 1234", "AddNewRow 3",
                     "RowShow 12", "SonTableClick 1234", "HChange 5", "VChange 6", "KeyChange kTrue131234"
                 }, seen);
-                GridJobTests.Click(hosted, 20, 30);
+                hosted.Click(20, 30);
                 Control typedInto = hosted.Form.ActiveControl;
                 object[] typing = { Message.Create(typedInto.Handle, 0x0102, (IntPtr)'q', IntPtr.Zero) };
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(typedInto, typing);

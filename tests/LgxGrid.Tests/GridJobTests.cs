@@ -222,11 +222,11 @@ namespace AxLgxgridV10.Tests
                 int sonClicks = 0;
                 grid.SonTableClick += (sender, e) => sonClicks += e.row * 10 + e.list;
                 grid.SetSonTable(2);
-                Click(hosted, 100, 30);
-                Click(hosted, 20, 30);
+                hosted.Click(100, 30);
+                hosted.Click(20, 30);
                 Assert.Equal(12, sonClicks);
                 grid.SonTableUnload(2);
-                Click(hosted, 100, 30);
+                hosted.Click(100, 30);
                 Assert.Equal(12, sonClicks);
             }
         }
@@ -296,15 +296,6 @@ namespace AxLgxgridV10.Tests
             {
                 control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
                 return bitmap.GetPixel(x, y);
-            }
-        }
-
-        internal static void Click(Hosted hosted, int x, int y)
-        {
-            foreach (string step in new[] { "OnMouseDown", "OnMouseClick" })
-            {
-                typeof(Control).GetMethod(step, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(hosted.Control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
             }
         }
     }

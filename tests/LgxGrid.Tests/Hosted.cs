@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,16 @@ namespace AxLgxgridV10.Tests
         public LgxgridControl Control
         {
             get { return (LgxgridControl)Grid.GetOcx(); }
+        }
+
+        /// <summary>A left click at (x, y) on the control: the press, then the click.</summary>
+        public void Click(int x, int y)
+        {
+            foreach (string step in new[] { "OnMouseDown", "OnMouseClick" })
+            {
+                typeof(Control).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            }
         }
 
         public void Dispose()
