@@ -332,6 +332,10 @@ namespace AxLgxgridV10
         /// <summary>Writes the clipboard's text, laid out as Copy lays it, from the current cell on.</summary>
         public void Plaster()
         {
+            if (!Clipboard.ContainsText())
+            {
+                return;
+            }
             string[] lines = Clipboard.GetText().Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
             for (int i = 0; i < lines.Length && Nrow + i <= data.Count; i++)
             {
@@ -488,9 +492,10 @@ namespace AxLgxgridV10
 
         // Editing
 
-        /// <summary>Opens an editor over the cell holding its text, and raises IntoEdit.</summary>
+        /// <summary>Ends any open edit, opens an editor over the cell holding its text, and raises IntoEdit.</summary>
         public void InEdit(int Row, int List)
         {
+            SetExitEdit();
             CloseEditor();
             Column column = columns[List - 1];
             if (column.Items.Count > 0)
@@ -514,6 +519,7 @@ namespace AxLgxgridV10
                 }
             };
             Controls.Add(editor);
+            editor.Focus();
             EditRow = Row;
             EditList = List;
             Fire("IntoEdit", oldData, Row, List);

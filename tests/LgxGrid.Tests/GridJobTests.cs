@@ -76,6 +76,9 @@ namespace AxLgxgridV10.Tests
                 grid.Plaster();
                 Assert.Equal("b", grid.Getdata(2, 3));
                 Assert.Equal("c", grid.Getdata(3, 2));
+                Clipboard.Clear();
+                grid.Plaster();
+                Assert.Equal("a", grid.Getdata(2, 2));
                 grid.SetArea(1, 1, 1, 2);
                 grid.clear();
                 Assert.Equal("", grid.Getdata(1, 2));
@@ -167,11 +170,17 @@ namespace AxLgxgridV10.Tests
                 Assert.Equal(1, grid.EditList);
                 TextBox box = Assert.IsType<TextBox>(Assert.Single(hosted.Control.Controls.Cast<Control>()));
                 Assert.Equal("old", box.Text);
+                Assert.True(box.Focused);
                 box.Text = "new";
                 grid.SetExitEdit();
                 Assert.Equal("new", grid.Getdata(2, 1));
                 Assert.Equal("old>new21", changed);
                 Assert.Empty(hosted.Control.Controls);
+                grid.InEdit(1, 1);
+                hosted.Control.Controls[0].Text = "kept";
+                grid.InEdit(1, 2);
+                Assert.Equal("kept", grid.Getdata(1, 1));
+                grid.SetExitEdit();
                 grid.SetGridEditStyle(1, 2, true);
                 Assert.True(grid.GetGridEditStyle(1, 2));
                 Assert.False(grid.GetGridEditStyle(1, 1));
