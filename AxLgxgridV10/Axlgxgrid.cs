@@ -560,7 +560,7 @@ namespace AxLgxgridV10
                 // The control hands back a stdole.StdFont. GetFontFromIFont turns it into a
                 // System.Drawing.Font. The property is named CtlFont so it does not clash with the
                 // inherited Control.Font.
-                return ((System.Drawing.Font)(GetFontFromIFont((stdole.StdFont)ocx.Font)));
+                return GetFontFromIFont(ocx.Font);
             }
             set
             {

@@ -6,10 +6,10 @@ namespace LgxgridV10{
     /// ComImport class with no managed body: creating it activates the COM class whose CLSID is the
     /// Guid above, and every extern member is forwarded to that object. The members must stay
     /// declared in the same order and with the same signatures as the interfaces they implement, or
-    /// calls reach the wrong slot. TypeLibType 32 is copied from the type library flags and should
-    /// stay as imported.
+    /// calls reach the wrong slot. TypeLibType FControl (32) is copied from the type library flags
+    /// and should stay as imported.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(32)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.GuidAttribute("4DC4980D-D9B2-43C8-A535-A78C396E9DBA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("LgxgridV10.__lgxgrid\x00\x00")]
