@@ -15,20 +15,17 @@ namespace AxLgxgridV10
 
         public virtual void AddNewRow(int newRow)
         {
-            __lgxgrid_AddNewRowEvent e = new __lgxgrid_AddNewRowEvent(newRow);
-            parent.RaiseOnAddNewRow(parent, e);
+            parent.RaiseOnAddNewRow(parent, new __lgxgrid_AddNewRowEvent(newRow));
         }
 
         public virtual void Click()
         {
-            EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new EventArgs());
         }
 
         public virtual void DataChang(int hid, int lid, string oldData, string newData)
         {
-            __lgxgrid_DataChangEvent e = new __lgxgrid_DataChangEvent(hid, lid, oldData, newData);
-            parent.RaiseOnDataChang(parent, e);
+            parent.RaiseOnDataChang(parent, new __lgxgrid_DataChangEvent(hid, lid, oldData, newData));
         }
 
         /// <summary>
@@ -46,8 +43,7 @@ namespace AxLgxgridV10
 
         public virtual void ExitEditAll(int row, int list)
         {
-            __lgxgrid_ExitEditAllEvent e = new __lgxgrid_ExitEditAllEvent(row, list);
-            parent.RaiseOnExitEditAll(parent, e);
+            parent.RaiseOnExitEditAll(parent, new __lgxgrid_ExitEditAllEvent(row, list));
         }
 
         /// <summary>
@@ -64,56 +60,47 @@ namespace AxLgxgridV10
 
         public virtual void HChange(int value)
         {
-            __lgxgrid_HChangeEvent e = new __lgxgrid_HChangeEvent(value);
-            parent.RaiseOnHChange(parent, e);
+            parent.RaiseOnHChange(parent, new __lgxgrid_HChangeEvent(value));
         }
 
         public virtual void IntoEdit(string oldData, int row, int list)
         {
-            __lgxgrid_IntoEditEvent e = new __lgxgrid_IntoEditEvent(oldData, row, list);
-            parent.RaiseOnIntoEdit(parent, e);
+            parent.RaiseOnIntoEdit(parent, new __lgxgrid_IntoEditEvent(oldData, row, list));
         }
 
         public virtual void KeyChange(string data, bool mode, short keyCode, int row, int list, float x, float y)
         {
-            __lgxgrid_KeyChangeEvent e = new __lgxgrid_KeyChangeEvent(data, mode, keyCode, row, list, x, y);
-            parent.RaiseOnKeyChange(parent, e);
+            parent.RaiseOnKeyChange(parent, new __lgxgrid_KeyChangeEvent(data, mode, keyCode, row, list, x, y));
         }
 
         public virtual void KeyPress(short keyAscii)
         {
-            __lgxgrid_KeyPressEvent e = new __lgxgrid_KeyPressEvent(keyAscii);
-            parent.RaiseOnKeyPressEvent(parent, e);
+            parent.RaiseOnKeyPressEvent(parent, new __lgxgrid_KeyPressEvent(keyAscii));
         }
 
         public virtual void MouseDown(short button, short shift, float x, float y)
         {
-            __lgxgrid_MouseDownEvent e = new __lgxgrid_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new __lgxgrid_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseMove(int row, int list)
         {
-            __lgxgrid_MouseMoveEvent e = new __lgxgrid_MouseMoveEvent(row, list);
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new __lgxgrid_MouseMoveEvent(row, list));
         }
 
         public virtual void RowShow(int rowBegin, int rowEnd)
         {
-            __lgxgrid_RowShowEvent e = new __lgxgrid_RowShowEvent(rowBegin, rowEnd);
-            parent.RaiseOnRowShow(parent, e);
+            parent.RaiseOnRowShow(parent, new __lgxgrid_RowShowEvent(rowBegin, rowEnd));
         }
 
         public virtual void SonTableClick(int row, int list, float x, float y)
         {
-            __lgxgrid_SonTableClickEvent e = new __lgxgrid_SonTableClickEvent(row, list, x, y);
-            parent.RaiseOnSonTableClick(parent, e);
+            parent.RaiseOnSonTableClick(parent, new __lgxgrid_SonTableClickEvent(row, list, x, y));
         }
 
         public virtual void VChange(int value)
         {
-            __lgxgrid_VChangeEvent e = new __lgxgrid_VChangeEvent(value);
-            parent.RaiseOnVChange(parent, e);
+            parent.RaiseOnVChange(parent, new __lgxgrid_VChangeEvent(value));
         }
 
         /// <summary>
